@@ -35,11 +35,11 @@ public class Plugin : BaseUnityPlugin
         
         Logger.LogInfo("BelneTec loady");
 
-        Item ball_on_a_plain_string = bundle.LoadAsset<Item>("prefab/atum.asset");
+        Item item = bundle.LoadAsset<Item>("prefab/atum.asset");
         // The spawn prefab must be registered for network spawning before registering it as scrap.
-        NetworkPrefabs.RegisterNetworkPrefab(ball_on_a_plain_string.spawnPrefab);
+        NetworkPrefabs.RegisterNetworkPrefab(item.spawnPrefab);
         // 75 is the spawn rarity weight, applied to every level type.
-        LethalLib.Modules.Items.RegisterScrap(ball_on_a_plain_string, 75, LethalLib.Modules.Levels.LevelTypes.All);
+        LethalLib.Modules.Items.RegisterScrap(item, 75, LethalLib.Modules.Levels.LevelTypes.All);
  
 
 
