@@ -4,20 +4,14 @@ using BepInEx;
 using LethalLib.Modules;
 using UnityEngine;
 
-
 namespace BelneTec;
- 
- 
- 
- 
- 
+
 /// <summary>
 /// BepInEx plugin that loads one scrap item from an asset bundle beside the DLL; requires
 /// LethalLib, so it loads after it.
 /// </summary>
 [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
 [BepInDependency("evaisa.lethallib")]
-
 public class Plugin : BaseUnityPlugin
 {
     public static AssetBundle bundle;
@@ -32,7 +26,7 @@ public class Plugin : BaseUnityPlugin
             Logger.LogError("Failed to load custom assets.");
             return;
         }
-        
+
         Logger.LogInfo("BelneTec loady");
 
         Item item = bundle.LoadAsset<Item>("prefab/atum.asset");
@@ -40,10 +34,5 @@ public class Plugin : BaseUnityPlugin
         NetworkPrefabs.RegisterNetworkPrefab(item.spawnPrefab);
         // 75 is the spawn rarity weight, applied to every level type.
         LethalLib.Modules.Items.RegisterScrap(item, 75, LethalLib.Modules.Levels.LevelTypes.All);
- 
-
-
     }
-
-   
 }
